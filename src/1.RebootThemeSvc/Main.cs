@@ -115,7 +115,7 @@ namespace RebootThemeSvc
 		private static void WriteLog(string Msg)
 		{
 			string text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(AppDomain.CurrentDomain.SetupInformation.ApplicationBase, ""), "\\Rts.log"));
-			string value = DateAndTime.Now.ToString("yyyy.MM.dd hh:mm:ss ");
+			string value = DateAndTime.Now.ToString("yyyy.MM.dd HH:mm:ss ");
 			System.IO.File.AppendAllText(text, Conversions.ToString(value + Conversions.ToString(Msg)) + Microsoft.VisualBasic.ControlChars.CrLf);
 		}
 	}
