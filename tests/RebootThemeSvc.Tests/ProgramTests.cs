@@ -20,7 +20,7 @@ namespace RebootThemeSvc.Tests
         {
             string baseDir = AppContext.BaseDirectory;
             string configuration = new DirectoryInfo(baseDir).Parent.Name;
-            string builtDir = Path.Combine(baseDir, "../../../../../src/1.RebootThemeSvc/bin", configuration, "net48");
+            string builtDir = Path.Combine(baseDir, "../../../../../src/RebootThemeSvc/bin", configuration, "net48");
             sandbox = Path.Combine(Path.GetTempPath(), "rts-" + Guid.NewGuid().ToString("N"));
             exeDir = Path.Combine(sandbox, "app");
             settingsDir = Path.Combine(sandbox, "settings");
