@@ -114,9 +114,9 @@ namespace RebootThemeSvc
 		}
 		private static void WriteLog(string Msg)
 		{
-			string text = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(AppDomain.CurrentDomain.SetupInformation.ApplicationBase, ""), "\\Rts.log"));
-			string value = DateAndTime.Now.ToString("yyyy.MM.dd HH:mm:ss ");
-			System.IO.File.AppendAllText(text, Conversions.ToString(value + Conversions.ToString(Msg)) + Microsoft.VisualBasic.ControlChars.CrLf);
+			string logPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "\\Rts.log";
+			string timeStamp = DateAndTime.Now.ToString("yyyy.MM.dd HH:mm:ss ");
+			System.IO.File.AppendAllText(logPath, timeStamp + Msg + ControlChars.CrLf);
 		}
 	}
 }

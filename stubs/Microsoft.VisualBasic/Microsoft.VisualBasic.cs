@@ -49,24 +49,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             }
             return string.CompareOrdinal(Left ?? "", Right ?? "");
         }
-
-        public static object ConcatenateObject(object Left, object Right)
-        {
-            return Conversions.ToString(Left) + Conversions.ToString(Right);
-        }
-    }
-
-    public sealed class Conversions
-    {
-        public static string ToString(object Value)
-        {
-            return Value == null ? null : Convert.ToString(Value, CultureInfo.CurrentCulture);
-        }
-
-        public static string ToString(string Value)
-        {
-            return Value;
-        }
     }
 
     public sealed class ProjectData
