@@ -18,13 +18,13 @@ namespace RebootThemeSvc
 				WriteLog("[Exec] ---------- Start ----------");
 				if (RebootThemeSvc.My.MyProject.Application.CommandLineArgs.Count > 0)
 				{
-					string text = RebootThemeSvc.My.MyProject.Application.CommandLineArgs[0].ToLower();
-					if (Operators.CompareString(text, "/on", false) == 0)
+					string argument = RebootThemeSvc.My.MyProject.Application.CommandLineArgs[0].ToLower();
+					if (Operators.CompareString(argument, "/on", false) == 0)
 					{
 						RebootThemeSvc.My.MySettingsProperty.Settings.ExecFlag = true;
 						WriteLog("[Option] Off to On");
 					}
-					else if (Operators.CompareString(text, "/off", false) == 0)
+					else if (Operators.CompareString(argument, "/off", false) == 0)
 					{
 						RebootThemeSvc.My.MySettingsProperty.Settings.ExecFlag = false;
 						WriteLog("[Option] On to Off");
