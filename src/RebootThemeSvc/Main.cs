@@ -84,9 +84,6 @@ namespace RebootThemeSvc
 			secondsPerDay = 86400L;
 			secondsPerHour = 3600L;
 			secondsPerMinute = 60L;
-			days = 0L;
-			hours = 0L;
-			minutes = 0L;
 			if (seconds >= secondsPerDay)
 			{
 				days = seconds / secondsPerDay;
